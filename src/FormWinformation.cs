@@ -27,10 +27,10 @@ namespace Winformation
             "Win32_FloppyDrive", "Win32_Group", "Win32_IDEController", "Win32_InfraredDevice",
             "Win32_IRQResource", "Win32_Keyboard", "Win32_LogicalDisk", "Win32_MemoryDevice",
             "Win32_MotherboardDevice", "Win32_NetworkAdapter", "Win32_NetworkAdapterConfiguration",
-            "Win32_NetworkClient", "Win32_NetworkConnection", "Win32_NetwoekProtocol", "Win32_OnBoardDevice",
+            "Win32_NetworkClient", "Win32_NetworkConnection", "Win32_NetworkProtocol", "Win32_OnBoardDevice",
             "Win32_OperatingSystem", "Win32_OSRecoveryConfiguration", "Win32_PageFileUsage",
             "Win32_ParallelPort", "Win32_Patch", "Win32_PatchFile", "Win32_PCMCIAController",
-            "Win32_PhysicalMemroy", "Win32_PhysicalMemoryArray", "Win32_PointingDevice", 
+            "Win32_PhysicalMemory", "Win32_PhysicalMemoryArray", "Win32_PointingDevice", 
             "Win32_PortableBattery", "Win32_PortConnector", "Win32_PortResource", "Win32_POSTModem",
             "Win32_Printer", "Win32_PrinterConfiguration", "Win32_PrinterController",
             "Win32_PrinterSetting", "Win32_PrintJob", "Win32_Process", "Win32_Processor",
@@ -249,10 +249,10 @@ namespace Winformation
             if (IsFormResize == true)
             {
                 mouseSizePosition = Control.MousePosition;
-                // Values below MinimumSize are clamped by the form, so the window cannot shrink
-                // under 663 x 415.
-                Width = mouseSizePosition.X - Location.X + minusSize.X;
-                Height = mouseSizePosition.Y - Location.Y + minusSize.Y;
+                // Values below MinimumSize are clamped here, as Mono's form does not clamp Width
+                // and Height to it, so the window cannot shrink under 663 x 415.
+                Width = Math.Max(MinimumSize.Width, mouseSizePosition.X - Location.X + minusSize.X);
+                Height = Math.Max(MinimumSize.Height, mouseSizePosition.Y - Location.Y + minusSize.Y);
             }
         }
 
