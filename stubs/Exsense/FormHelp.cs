@@ -24,6 +24,8 @@ namespace Exsense.Forms
             textBoxHelp.ScrollBars = ScrollBars.Vertical;
             textBoxHelp.Dock = DockStyle.Fill;
             textBoxHelp.Text = Regex.Replace(text, @" *\r\n *", "\r\n").Trim();
+            // An empty selection keeps the text from being selected all when the box takes focus.
+            textBoxHelp.Select(0, 0);
             Controls.Add(textBoxHelp);
             ClientSize = new Size(520, 420);
             StartPosition = FormStartPosition.CenterParent;
