@@ -12,16 +12,11 @@ namespace System.Management
 
     public class ManagementObjectCollection : IEnumerable
     {
-        private readonly List<ManagementObject> objects;
-
-        internal ManagementObjectCollection(List<ManagementObject> objects)
-        {
-            this.objects = objects;
-        }
+        internal readonly List<ManagementObject> Items = new List<ManagementObject>();
 
         public IEnumerator GetEnumerator()
         {
-            return objects.GetEnumerator();
+            return Items.GetEnumerator();
         }
     }
 

@@ -1,7 +1,6 @@
 // Stand-in for WMI's System.Management, which does not work here: it answers
 // "SELECT * FROM <class>" from a plain text repository file instead of the WMI service.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 
@@ -32,7 +31,7 @@ namespace System.Management
             if (!match.Success)
                 throw new ManagementException("Invalid query ");
 
-            List<ManagementObject> objects = new List<ManagementObject>();
+            ManagementObjectCollection objects = new ManagementObjectCollection();
             ManagementObject current = null;
             foreach (string line in File.ReadAllLines(RepositoryPath))
             {
@@ -46,7 +45,7 @@ namespace System.Management
                     if (string.Equals(text.Substring(1, text.Length - 2), match.Groups[1].Value, StringComparison.OrdinalIgnoreCase))
                     {
                         current = new ManagementObject();
-                        objects.Add(current);
+                        objects.Items.Add(current);
                     }
                 }
                 else if (current != null)
@@ -58,9 +57,9 @@ namespace System.Management
             }
 
             // A class with no instance in the repository is one that WMI does not have.
-            if (objects.Count == 0)
+            if (objects.Items.Count == 0)
                 throw new ManagementException("Invalid class ");
-            return new ManagementObjectCollection(objects);
+            return objects;
         }
     }
 }
