@@ -220,6 +220,7 @@ namespace Winformation
                     graphics.DrawRectangle(Pens.Black, 3, 3, this.ClientSize.Width - 7, this.ClientSize.Height - 7);
                     graphics.DrawLine(Pens.Black, this.Size.Width - 15, this.Size.Height - 4, this.Size.Width - 4, this.Size.Height - 15);
                     graphics.DrawLine(Pens.Black, this.Size.Width - 10, this.Size.Height - 4, this.Size.Width - 4, this.Size.Height - 10);
+                    graphics.Dispose();
                     //invalisate control
                     panelInformation.Visible = panelList.Visible = buttonClose.Visible = buttonDisplay.Visible = buttonMenu.Visible = buttonMinimize.Visible = false;
                 }
@@ -469,6 +470,7 @@ namespace Winformation
             // Display.
             if (formOptions.ShowDialog() == DialogResult.OK)
                 LoadConfiguration();
+            formOptions.Dispose();
         }
 
         private void menuHelp_Click(object sender, EventArgs e)

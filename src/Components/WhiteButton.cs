@@ -34,6 +34,17 @@ namespace Winformation.Components
             BState = ButtonState.Normal;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                UpBorderPen.Dispose();
+                DownBorderPen.Dispose();
+                StrFmt.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         protected override void OnForeColorChanged(EventArgs e)
         {
             base.OnForeColorChanged(e);
