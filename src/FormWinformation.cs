@@ -132,10 +132,10 @@ namespace Winformation
             [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.UnmanagedCode)]
             get
             {
-                CreateParams params1 = base.CreateParams;
-                params1.Style = 34209792;
-                params1.ClassStyle = 131072;
-                return params1;
+                CreateParams createParams = base.CreateParams;
+                createParams.Style = 34209792;
+                createParams.ClassStyle = 131072;
+                return createParams;
             }
         }
 
